@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using System.Windows;
+using System.Windows.Forms;
 namespace WishStock
 {
     public class DatabaseOperations

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Net;
 using System.Windows;
+using System.Windows.Forms;
 namespace WishStock
 {
     class WebScraping
