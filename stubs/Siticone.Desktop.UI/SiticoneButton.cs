@@ -22,7 +22,11 @@ namespace Siticone.Desktop.UI.WinForms
 
         public ButtonMode ButtonMode { get; set; }
         public ButtonState CheckedState { get; } = new ButtonState();
-        public ButtonState DisabledState { get; } = new ButtonState();
+        public ButtonState DisabledState { get; } = new ButtonState
+        {
+            FillColor = Color.FromArgb(169, 169, 169),
+            ForeColor = Color.FromArgb(141, 141, 141)
+        };
         public Padding CustomBorderThickness { get; set; }
         public Color FillColor { get; set; } = Color.FromArgb(94, 148, 255);
         public Color PressedColor { get; set; } = Color.Empty;
