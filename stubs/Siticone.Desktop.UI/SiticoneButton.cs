@@ -7,7 +7,7 @@ using Siticone.Desktop.UI.WinForms.Enums;
 
 namespace Siticone.Desktop.UI.WinForms
 {
-    public class ButtonState
+    public class ButtonStateColors
     {
         public Color BorderColor { get; set; }
         public Color CustomBorderColor { get; set; }
@@ -21,8 +21,8 @@ namespace Siticone.Desktop.UI.WinForms
         private bool pressed;
 
         public ButtonMode ButtonMode { get; set; }
-        public ButtonState CheckedState { get; } = new ButtonState();
-        public ButtonState DisabledState { get; } = new ButtonState
+        public ButtonStateColors CheckedState { get; } = new ButtonStateColors();
+        public ButtonStateColors DisabledState { get; } = new ButtonStateColors
         {
             FillColor = Color.FromArgb(169, 169, 169),
             ForeColor = Color.FromArgb(141, 141, 141)
@@ -71,7 +71,7 @@ namespace Siticone.Desktop.UI.WinForms
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            ButtonState state = !Enabled ? DisabledState : Checked ? CheckedState : null;
+            ButtonStateColors state = !Enabled ? DisabledState : Checked ? CheckedState : null;
             Color fill = state != null ? state.FillColor : pressed && !PressedColor.IsEmpty ? PressedColor : FillColor;
             Color fore = state != null ? state.ForeColor : ForeColor;
             using (var brush = new SolidBrush(fill))
