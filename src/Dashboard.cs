@@ -31,8 +31,7 @@ namespace WishStock
            
             this.total_itemTypes_label.Text = total_itemTypes.ToString();
             this.total_items_label.Text = total_items.ToString();
-            // Shows one less than the count passed in, e.g. 4 categories display as 3.
-            this.total_categories_label.Text = (total_categories-1).ToString();
+            this.total_categories_label.Text = total_categories.ToString();
         }
     }
 

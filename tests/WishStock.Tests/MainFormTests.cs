@@ -51,13 +51,13 @@ namespace WishStock.Tests
             Assert.Equal("Dashboard", TestApp.Get<Label>(form, "selectionLabel").Text);
             Assert.Equal("2", TestApp.Get<Label>(dashboard, "total_itemTypes_label").Text);
             Assert.Equal("5", TestApp.Get<Label>(dashboard, "total_items_label").Text);
-            Assert.Equal("1", TestApp.Get<Label>(dashboard, "total_categories_label").Text);
+            Assert.Equal("2", TestApp.Get<Label>(dashboard, "total_categories_label").Text);
 
             new DatabaseOperations().addProduct("Toys", "Ball", new[] { "4" }.ToList(), null, null, "", "Data.xml");
             TestApp.Click(form, "overviewButton");
             Assert.Equal("3", TestApp.Get<Label>(dashboard, "total_itemTypes_label").Text);
             Assert.Equal("9", TestApp.Get<Label>(dashboard, "total_items_label").Text);
-            Assert.Equal("2", TestApp.Get<Label>(dashboard, "total_categories_label").Text);
+            Assert.Equal("3", TestApp.Get<Label>(dashboard, "total_categories_label").Text);
         }
 
         [Fact]
