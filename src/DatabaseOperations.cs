@@ -176,18 +176,16 @@ namespace WishStock
                 var datePriceAmount = node.SelectSingleNode("DatePriceAmount");
 
 
-                /*can match without date */ if (datePriceAmount.SelectSingleNode("Date") != null)
+                /*can match without date */ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Date")?.InnerText))
                 {
                     date = new List<string>();
-                    // Splitting empty text yields one empty string, so an empty Date element gives
-                    // a one-entry list holding "".
                     string[] dddd = datePriceAmount.SelectSingleNode("Date").InnerText.Split(Seperator);
                     foreach (var d in dddd)
                     {
                         date.Add(d);
                     }
                 }
-               
+                else date = new List<string>();
 
                 /*can match no price*/ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Price").InnerText))
                 {
@@ -200,7 +198,7 @@ namespace WishStock
                 }
                 else price = new List<float>();
 
-                /*can match no amount*/ if (datePriceAmount.SelectSingleNode("Amount") != null)
+                /*can match no amount*/ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Amount")?.InnerText))
                 {
                     amount = new List<string>();
                     string[] dddd = datePriceAmount.SelectSingleNode("Amount").InnerText.Split(Seperator);
@@ -209,6 +207,7 @@ namespace WishStock
                         amount.Add(d);
                     }
                 }
+                else amount = new List<string>();
 
 
                 product.category = category;
@@ -272,7 +271,7 @@ namespace WishStock
                             //date price amount section
                             var datePriceAmount = nodee.SelectSingleNode("DatePriceAmount");
 
-                                /*can match without date */ if (datePriceAmount.SelectSingleNode("Date") != null)
+                                /*can match without date */ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Date")?.InnerText))
                                 {
                                     date = new List<string>();
                                     string[] dddd = datePriceAmount.SelectSingleNode("Date").InnerText.Split(Seperator);
@@ -293,7 +292,7 @@ namespace WishStock
                                 }
                                 else price = new List<float>();
 
-                                /*can match no amount*/ if (datePriceAmount.SelectSingleNode("Amount") != null)
+                                /*can match no amount*/ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Amount")?.InnerText))
                                 {
                                     amount = new List<string>();
                                     string[] dddd = datePriceAmount.SelectSingleNode("Amount").InnerText.Split(Seperator);

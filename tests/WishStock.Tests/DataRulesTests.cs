@@ -50,6 +50,10 @@ namespace WishStock.Tests
             data.addProductDatePriceAmount("1", "5", "02/12/2026", "25", file);
             data.addProductDatePriceAmount("1", "5", "", "25", file);
             Assert.Equal(new[] { "02/12/2026", "2", "30" }, new[] { "Date", "Amount", "Price" }.Select(e => Values(e)[1]));
+
+            data.addProduct("Toys", "Ball", new[] { "" }.ToList(), null, null, "", file);
+            data.addProductDatePriceAmount("2", "4", "03/12/2026", "7", file);
+            Assert.Equal(7f, data.findPriceFromDate("2", "03/12/2026"));
         }
 
         [Fact]
