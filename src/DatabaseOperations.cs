@@ -372,9 +372,9 @@ namespace WishStock
             // line then throws NullReferenceException.
             Product product = getProduct(ID,' ',filePath);
 
-            // A date that is empty or already recorded ends the method without saving, so each
-            // date appears at most once in the list.
-            if (!String.IsNullOrEmpty(date) && !product.date.Contains(date))
+            // A date that is empty or already recorded, or an empty amount or price, ends the
+            // method without saving, so each date appears at most once and the lists stay parallel.
+            if (!String.IsNullOrEmpty(date) && !product.date.Contains(date) && !String.IsNullOrEmpty(amount) && !String.IsNullOrEmpty(price))
             {
                 product.date.Add(date);
             }

@@ -20,8 +20,8 @@ namespace WishStock
         {
             InitializeComponent();
 
-            // With web scraping on, today's price of each product that has a link is recorded
-            // once a day, and the grid shows the list with it.
+            // With web scraping on, today's price of each product that has a link and an amount
+            // is recorded once a day, and the grid shows the list with it.
             if (Properties.Settings.Default.webScrapingEnabled)
             {
                 recordPrices(productList);
