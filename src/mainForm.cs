@@ -34,20 +34,20 @@ namespace WishStock
             // through it.
             databaseOperations = new DatabaseOperations();
 
-            // If Data.xml cannot be read ...
+            // If Data.xml is missing ...
             try
             {
                 XmlDocument XMLDoc = new XmlDocument();
-                // Load throws both when the file is missing and when its XML is malformed, so
-                // either case falls into the catch.
+                // Load throws FileNotFoundException when the file is missing; any other failure,
+                // such as malformed XML, is not caught, so an existing file is never overwritten.
                 XMLDoc.Load(file);
 
 
             }
-            catch (Exception e1)
+            catch (System.IO.FileNotFoundException e1)
             {   
                 
-                // That means the data file is missing or has an unreadable format.
+                // That means the data file is missing.
                 // A fresh file is written holding one clear product, so that later
                 // reads and writes work on an existing xml file.
                 List <Product> blank = new List <Product>();

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using System.Xml.Linq;
 using Xunit;
 
@@ -17,14 +18,14 @@ namespace WishStock.Tests
         }
 
         [Fact]
-        public void StartWritesBlankDataWhenMissingOrMalformed()
+        public void StartWritesBlankDataOnlyWhenMissing()
         {
             TestApp.Start(null);
             AssertBlankData();
 
             File.WriteAllText("Data.xml", "<Wishstock><Product>");
-            new mainForm();
-            AssertBlankData();
+            Assert.Throws<XmlException>(() => new mainForm());
+            Assert.Equal("<Wishstock><Product>", File.ReadAllText("Data.xml"));
         }
 
         [Fact]
