@@ -17,13 +17,14 @@ namespace WishStock
         public string GetHTML(string url)
         {
             Uri uri = new Uri(url);
-            WebClient client = new WebClient();
-            client.Headers.Add("Accept: text/html, application/xhtml+xml, */*");
-            client.Headers.Add("User-Agent: Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.1; WOW64; Trident/5.0)");
-            string HTMLString = client.DownloadString(uri);
+            using (WebClient client = new WebClient())
+            {
+                client.Headers.Add("Accept: text/html, application/xhtml+xml, */*");
+                client.Headers.Add("User-Agent: Mozilla/5.0 (compatible; MSIE 9.0; Windows NT 6.1; WOW64; Trident/5.0)");
+                string HTMLString = client.DownloadString(uri);
 
-            return HTMLString;
-            
+                return HTMLString;
+            }
         }
 
         public string Scrap(string url)
