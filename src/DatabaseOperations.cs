@@ -179,8 +179,8 @@ namespace WishStock
                 /*can match without date */ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Date")?.InnerText))
                 {
                     date = new List<string>();
-                    string[] dddd = datePriceAmount.SelectSingleNode("Date").InnerText.Split(Seperator);
-                    foreach (var d in dddd)
+                    string[] entries = datePriceAmount.SelectSingleNode("Date").InnerText.Split(Seperator);
+                    foreach (var d in entries)
                     {
                         date.Add(d);
                     }
@@ -190,8 +190,8 @@ namespace WishStock
                 /*can match no price*/ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Price").InnerText))
                 {
                     price = new List<float>();
-                    string[] dddd = datePriceAmount.SelectSingleNode("Price").InnerText.Split(Seperator);
-                    foreach (var d in dddd)
+                    string[] entries = datePriceAmount.SelectSingleNode("Price").InnerText.Split(Seperator);
+                    foreach (var d in entries)
                     {
                         price.Add((float)Convert.ToDouble(d));
                     }
@@ -201,8 +201,8 @@ namespace WishStock
                 /*can match no amount*/ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Amount")?.InnerText))
                 {
                     amount = new List<string>();
-                    string[] dddd = datePriceAmount.SelectSingleNode("Amount").InnerText.Split(Seperator);
-                    foreach (var d in dddd)
+                    string[] entries = datePriceAmount.SelectSingleNode("Amount").InnerText.Split(Seperator);
+                    foreach (var d in entries)
                     {
                         amount.Add(d);
                     }
@@ -239,7 +239,7 @@ namespace WishStock
             XmlDocument doc = new XmlDocument();
             doc.Load(filePath);
 
-            var node = doc.DocumentElement.SelectNodes("/Wishstock/Product");
+            var nodes = doc.DocumentElement.SelectNodes("/Wishstock/Product");
            
 
             string id="", productName = "", category="",link = "";
@@ -247,35 +247,35 @@ namespace WishStock
             List<string> date = new List<string>();
             List<string> amount = new List<string>();
 
-            foreach (XmlNode nodee in node)//for every product------------
+            foreach (XmlNode node in nodes)//for every product------------
             {
                 //seeing if the ID matches----------
                 Product product=new Product();
 
                 if(id !=null)
-                     id = nodee.SelectSingleNode("ID").InnerText;
+                     id = node.SelectSingleNode("ID").InnerText;
                 
                 if(category!=null)
-                    category = nodee.SelectSingleNode("Category").InnerText;
+                    category = node.SelectSingleNode("Category").InnerText;
                 
                 if(link!=null)
-                    link = nodee.SelectSingleNode("Link").InnerText;
+                    link = node.SelectSingleNode("Link").InnerText;
 
 
                         //if section found----
                         if (id == ID)
                         {
                            
-                            productName = nodee.SelectSingleNode("ProductName").InnerText;
+                            productName = node.SelectSingleNode("ProductName").InnerText;
 
                             //date price amount section
-                            var datePriceAmount = nodee.SelectSingleNode("DatePriceAmount");
+                            var datePriceAmount = node.SelectSingleNode("DatePriceAmount");
 
                                 /*can match without date */ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Date")?.InnerText))
                                 {
                                     date = new List<string>();
-                                    string[] dddd = datePriceAmount.SelectSingleNode("Date").InnerText.Split(Seperator);
-                                    foreach (var d in dddd)
+                                    string[] entries = datePriceAmount.SelectSingleNode("Date").InnerText.Split(Seperator);
+                                    foreach (var d in entries)
                                     {
                                         date.Add(d);
                                     }
@@ -284,8 +284,8 @@ namespace WishStock
                                 /*can match no price*/ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Price").InnerText))
                                 {
                                     price = new List<float>();
-                                    string[] dddd = datePriceAmount.SelectSingleNode("Price").InnerText.Split(Seperator);
-                                    foreach (var d in dddd)
+                                    string[] entries = datePriceAmount.SelectSingleNode("Price").InnerText.Split(Seperator);
+                                    foreach (var d in entries)
                                     {
                                         price.Add((float)Convert.ToDouble(d));
                                     }
@@ -295,8 +295,8 @@ namespace WishStock
                                 /*can match no amount*/ if (!string.IsNullOrEmpty(datePriceAmount.SelectSingleNode("Amount")?.InnerText))
                                 {
                                     amount = new List<string>();
-                                    string[] dddd = datePriceAmount.SelectSingleNode("Amount").InnerText.Split(Seperator);
-                                    foreach (var d in dddd)
+                                    string[] entries = datePriceAmount.SelectSingleNode("Amount").InnerText.Split(Seperator);
+                                    foreach (var d in entries)
                                     {
                                         amount.Add(d);
                                     }
