@@ -94,8 +94,7 @@ namespace WishStock
 
 
                 writer.WriteStartElement("ID");
-                int id = product.id;
-                if(id != null)
+                if(product.id != null)
                 writer.WriteValue(product.id);
                 writer.WriteEndElement();
 
@@ -490,9 +489,9 @@ namespace WishStock
                     string a = String.Join(" ", amount.ToArray());
 
                     var datePriceAmount = ele.Element("DatePriceAmount");
-                    datePriceAmount.Element("Date").SetValue(d.ToString());
-                    datePriceAmount.Element("Price").SetValue(p.ToString());
-                    datePriceAmount.Element("Amount").SetValue(a.ToString());       
+                    datePriceAmount.Element("Date").SetValue(d);
+                    datePriceAmount.Element("Price").SetValue(p);
+                    datePriceAmount.Element("Amount").SetValue(a);       
                     break;
                 }//---
             }//--

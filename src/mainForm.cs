@@ -44,7 +44,7 @@ namespace WishStock
 
 
             }
-            catch (System.IO.FileNotFoundException e1)
+            catch (System.IO.FileNotFoundException)
             {   
                 
                 // That means the data file is missing.
@@ -61,10 +61,9 @@ namespace WishStock
             // so we must set the culture of the app to prevent crash.
             Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("en-GB");
 
-            List <Product> productList = new List<Product>(); 
             // Runs after the culture is set, so anything culture-dependent while reading the list
             // uses en-GB.
-            productList = databaseOperations.getProductList(' ',file);
+            List <Product> productList = databaseOperations.getProductList(' ',file);
 
             // Initializing controls of the app
             wishlist = new Wishlist(productList);
