@@ -376,16 +376,10 @@ namespace WishStock
             if (!String.IsNullOrEmpty(date) && !product.date.Contains(date) && !String.IsNullOrEmpty(amount) && !String.IsNullOrEmpty(price))
             {
                 product.date.Add(date);
-            }
-            else return;
-            if (!String.IsNullOrEmpty(amount))
-            {
                 product.amount.Add(amount);
-            }
-            if (!String.IsNullOrEmpty(price))
-            {
                 product.price.Add((float)Convert.ToDouble(price));
             }
+            else return;
 
             string d = String.Join(" ", product.date.ToArray());
             string a = String.Join(" ", product.amount.ToArray());
